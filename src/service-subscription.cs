@@ -1,6 +1,4 @@
 namespace Setup.CrmService {
-    using System.Xml.Serialization;
-    
     using System;
     using System.Web.Services;
     using System.Diagnostics;
